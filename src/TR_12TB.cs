@@ -13,6 +13,7 @@ namespace CYVINOR
     using System.Drawing;
     using System.IO.Ports;
     using System.Windows.Forms;
+    using ABModbus = global::ABModbus.ABModbus;
 
     public class TR_12TB : Form
     {

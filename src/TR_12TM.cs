@@ -11,6 +11,7 @@ using System.IO.Ports;
 
 namespace CYVINOR
 {
+    using ABModbus = global::ABModbus.ABModbus;
     public partial class TR_12TM : Form
     {
         /// <summary>
