@@ -73,18 +73,17 @@ namespace CYVINOR.Tests
         }
 
         [Theory]
-        [InlineData(0, typeof(TR_12TB), "tbTB", 12)]
-        [InlineData(1, typeof(TR_12TM), "tbTM", 12)]
-        [InlineData(1, typeof(TR_12TM), "tbTH", 12)]
-        [InlineData(2, typeof(FR_8AO), "tbAO", 8)]
-        public void A_device_that_does_not_answer_shows_the_timeout_in_every_box(int row, Type type, string boxes, int count)
+        [InlineData(0, typeof(TR_12TB), 12, "tbTB")]
+        [InlineData(1, typeof(TR_12TM), 12, "tbTM", "tbTH")]
+        [InlineData(2, typeof(FR_8AO), 8, "tbAO")]
+        public void A_device_that_does_not_answer_shows_the_timeout_in_every_box(int row, Type type, int count, params string[] boxes)
         {
             using (Bus bus = new Bus())
             using (Form window = (Form)Activator.CreateInstance(type, bus.Port, bus.Master, bus.Grid(row)))
             {
                 window.Show();
                 Bus.Tick(window);
-                Assert.All(Bus.Texts(window, boxes, count), text => Assert.Equal("超时", text));
+                Assert.All(boxes.SelectMany(prefix => Bus.Texts(window, prefix, count)), text => Assert.Equal("超时", text));
             }
         }
 
