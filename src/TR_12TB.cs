@@ -115,26 +115,26 @@ namespace CYVINOR
 
         /// <summary>
         /// Runs on the UI thread, so the boxes can be set directly, but a slow read holds up the
-        /// window. The address is parsed on every tick and must fit in a byte. Each raw value is in
-        /// tenths of a degree: 253 becomes "25.3℃", so the shown range is 0.0 to 6553.5.
+        /// window. The address is parsed on every tick and must fit in a byte. Each raw value is a
+        /// signed count of tenths of a degree: 253 becomes "25.3℃" and 65466 (-70) "-7.0℃".
         /// </summary>
         private void Timer_Tick(object sender, EventArgs e)
         {
             ushort[] destination = new ushort[12];
             if (this.master.ReadDeviceAI(byte.Parse(this.TbAddr.Text), ref destination))
             {
-                this.tbTB1.Text = (((double) destination[0]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB2.Text = (((double) destination[1]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB3.Text = (((double) destination[2]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB4.Text = (((double) destination[3]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB5.Text = (((double) destination[4]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB6.Text = (((double) destination[5]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB7.Text = (((double) destination[6]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB8.Text = (((double) destination[7]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB9.Text = (((double) destination[8]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB10.Text = (((double) destination[9]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB11.Text = (((double) destination[10]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB12.Text = (((double) destination[11]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB1.Text = (((double) (short) destination[0]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB2.Text = (((double) (short) destination[1]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB3.Text = (((double) (short) destination[2]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB4.Text = (((double) (short) destination[3]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB5.Text = (((double) (short) destination[4]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB6.Text = (((double) (short) destination[5]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB7.Text = (((double) (short) destination[6]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB8.Text = (((double) (short) destination[7]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB9.Text = (((double) (short) destination[8]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB10.Text = (((double) (short) destination[9]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB11.Text = (((double) (short) destination[10]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB12.Text = (((double) (short) destination[11]) / 10.0).ToString("0.0") + "℃";
             }
             else
             {

@@ -67,19 +67,19 @@ namespace CYVINOR
             // byte.Parse throws on an address above 255 or on non-numeric text.
             if (this.master.ReadDeviceAI(byte.Parse(this.TbAddr.Text), ref ai))
             {
-                // Worked example: ai[0] = 253 is divided by 10.0 and shown as "25.3℃".
-                this.tbTM1.Text = (ai[0] / 10.0).ToString("0.0") + "℃";
-                this.tbTM2.Text = (ai[2] / 10.0).ToString("0.0") + "℃";
-                this.tbTM3.Text = (ai[4] / 10.0).ToString("0.0") + "℃";
-                this.tbTM4.Text = (ai[6] / 10.0).ToString("0.0") + "℃";
-                this.tbTM5.Text = (ai[8] / 10.0).ToString("0.0") + "℃";
-                this.tbTM6.Text = (ai[10] / 10.0).ToString("0.0") + "℃";
-                this.tbTM7.Text = (ai[12] / 10.0).ToString("0.0") + "℃";
-                this.tbTM8.Text = (ai[14] / 10.0).ToString("0.0") + "℃";
-                this.tbTM9.Text = (ai[16] / 10.0).ToString("0.0") + "℃";
-                this.tbTM10.Text = (ai[18] / 10.0).ToString("0.0") + "℃";
-                this.tbTM11.Text = (ai[20] / 10.0).ToString("0.0") + "℃";
-                this.tbTM12.Text = (ai[22] / 10.0).ToString("0.0") + "℃";
+                // Temperatures are signed: ai[0] = 253 is shown as "25.3℃", 65436 (-100) as "-10.0℃".
+                this.tbTM1.Text = ((short)ai[0] / 10.0).ToString("0.0") + "℃";
+                this.tbTM2.Text = ((short)ai[2] / 10.0).ToString("0.0") + "℃";
+                this.tbTM3.Text = ((short)ai[4] / 10.0).ToString("0.0") + "℃";
+                this.tbTM4.Text = ((short)ai[6] / 10.0).ToString("0.0") + "℃";
+                this.tbTM5.Text = ((short)ai[8] / 10.0).ToString("0.0") + "℃";
+                this.tbTM6.Text = ((short)ai[10] / 10.0).ToString("0.0") + "℃";
+                this.tbTM7.Text = ((short)ai[12] / 10.0).ToString("0.0") + "℃";
+                this.tbTM8.Text = ((short)ai[14] / 10.0).ToString("0.0") + "℃";
+                this.tbTM9.Text = ((short)ai[16] / 10.0).ToString("0.0") + "℃";
+                this.tbTM10.Text = ((short)ai[18] / 10.0).ToString("0.0") + "℃";
+                this.tbTM11.Text = ((short)ai[20] / 10.0).ToString("0.0") + "℃";
+                this.tbTM12.Text = ((short)ai[22] / 10.0).ToString("0.0") + "℃";
 
                 // Odd indices hold humidity: ai[1] = 456 is shown as "45.6 %RH".
                 this.tbTH1.Text = (ai[1] / 10.0).ToString("0.0") + " %RH";

@@ -20,12 +20,12 @@ namespace CYVINOR.Tests
         [Fact]
         public void TR_12TB_shows_the_twelve_temperatures_in_order()
         {
-            using (Bus bus = new Bus(Registers(1, 253, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 65535)))
+            using (Bus bus = new Bus(Registers(1, 253, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 65466)))
             using (TR_12TB window = new TR_12TB(bus.Port, bus.Master, bus.Grid(0)))
             {
                 window.Show();
                 Bus.Tick(window);
-                Assert.Equal(new[] { "25.3℃", "0.0℃", "0.1℃", "0.2℃", "0.3℃", "0.4℃", "0.5℃", "0.6℃", "0.7℃", "0.8℃", "0.9℃", "6553.5℃" },
+                Assert.Equal(new[] { "25.3℃", "0.0℃", "0.1℃", "0.2℃", "0.3℃", "0.4℃", "0.5℃", "0.6℃", "0.7℃", "0.8℃", "0.9℃", "-7.0℃" },
                     Bus.Texts(window, "tbTB", 12));
             }
         }
@@ -33,12 +33,12 @@ namespace CYVINOR.Tests
         [Fact]
         public void TR_12TM_shows_interleaved_temperature_and_humidity()
         {
-            using (Bus bus = new Bus(Registers(2, Enumerable.Range(1, 24).Select(i => 100 + i).ToArray())))
+            using (Bus bus = new Bus(Registers(2, Enumerable.Range(1, 24).Select(i => i == 1 ? 65436 : 100 + i).ToArray())))
             using (TR_12TM window = new TR_12TM(bus.Port, bus.Master, bus.Grid(1)))
             {
                 window.Show();
                 Bus.Tick(window);
-                Assert.Equal(Enumerable.Range(0, 12).Select(n => (10.1 + 0.2 * n).ToString("0.0") + "℃"), Bus.Texts(window, "tbTM", 12));
+                Assert.Equal(new[] { "-10.0℃" }.Concat(Enumerable.Range(1, 11).Select(n => (10.1 + 0.2 * n).ToString("0.0") + "℃")), Bus.Texts(window, "tbTM", 12));
                 Assert.Equal(Enumerable.Range(0, 12).Select(n => (10.2 + 0.2 * n).ToString("0.0") + " %RH"), Bus.Texts(window, "tbTH", 12));
             }
         }
