@@ -180,6 +180,16 @@ namespace CYVINOR
             {
                 maxValue = 5;
             }
+            // Text that is not a number, or a value outside 0 to full scale, writes nothing.
+            foreach (TextBox box in new[] { this.tbSetDO1, this.tbSetDO2, this.tbSetDO3, this.tbSetDO4, this.tbSetDO5, this.tbSetDO6, this.tbSetDO7, this.tbSetDO8 })
+            {
+                float value;
+                if (!float.TryParse(box.Text, out value) || !(value >= 0 && value <= maxValue))
+                {
+                    MessageBox.Show(this, "设定值应为0到" + maxValue + "之间的数字", "设定值错误");
+                    return;
+                }
+            }
             // The cast truncates. 10 mA gives 4095*10/20 = 2047.5, which becomes 2047. 5 V in
             // voltage mode gives 4095.
             states[0] = (ushort)(4095f*float.Parse(this.tbSetDO1.Text)/maxValue);

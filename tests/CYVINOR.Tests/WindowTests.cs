@@ -72,6 +72,36 @@ namespace CYVINOR.Tests
             }
         }
 
+        [Fact]
+        public void FR_8AO_writes_nothing_for_text_or_a_value_outside_full_scale()
+        {
+            using (Bus bus = new Bus(Registers(3, 0)))
+            using (FR_8AO window = new FR_8AO(bus.Port, bus.Master, bus.Grid(2)))
+            using (Timer close = new Timer { Interval = 100 })
+            {
+                window.Show();
+                int messages = 0;
+                close.Tick += (sender, e) =>
+                {
+                    foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f != bus.Main && f != window).ToArray())
+                    {
+                        messages++;
+                        message.Close();
+                    }
+                };
+                close.Start();
+                foreach (string text in new[] { "25", "-1", "abc" })
+                {
+                    Bus.Find<TextBox>(window, "tbSetDO1").Text = text;
+                    Bus.Find<Button>(window, "btnSet").PerformClick();
+                }
+                ushort[] written = new ushort[8];
+                Assert.True(bus.Master.ReadDeviceAO(3, ref written));
+                Assert.Equal(new ushort[8], written);
+                Assert.Equal(3, messages);
+            }
+        }
+
         [Theory]
         [InlineData(0, typeof(TR_12TB), 12, "tbTB")]
         [InlineData(1, typeof(TR_12TM), 12, "tbTM", "tbTH")]
