@@ -562,8 +562,8 @@ namespace CYVINOR
             this.Name = "FR_8AO";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "syberix-8路模拟量输出";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.ER_8T_FormClosed);
-            this.Load += new System.EventHandler(this.ER_8T_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FR_8AO_FormClosed);
+            this.Load += new System.EventHandler(this.FR_8AO_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox3.ResumeLayout(false);

@@ -59,7 +59,7 @@ namespace CYVINOR
         /// The port is configured before the timer starts, so the first read already uses this
         /// device's line settings.
         /// </summary>
-        private void ER_8T_Load(object sender, EventArgs e)
+        private void FR_8AO_Load(object sender, EventArgs e)
         {
             this.timer.Interval = 500;
             this.serialPort.BaudRate = int.Parse(this.tbBaudrate.Text);
@@ -125,7 +125,7 @@ namespace CYVINOR
         /// <summary>
         /// Also covers closing through the title bar, which does not go through BtnBack.
         /// </summary>
-        private void ER_8T_FormClosed(object sender, FormClosedEventArgs e)
+        private void FR_8AO_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.timer.Stop();
         }
