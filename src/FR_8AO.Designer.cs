@@ -76,7 +76,7 @@ namespace CYVINOR
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.btnSet = new System.Windows.Forms.Button();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.rbVoletage = new System.Windows.Forms.RadioButton();
+            this.rbVoltage = new System.Windows.Forms.RadioButton();
             this.rbCurrent = new System.Windows.Forms.RadioButton();
             this.groupBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
@@ -500,7 +500,7 @@ namespace CYVINOR
             // 
             // groupBox4
             // 
-            this.groupBox4.Controls.Add(this.rbVoletage);
+            this.groupBox4.Controls.Add(this.rbVoltage);
             this.groupBox4.Controls.Add(this.rbCurrent);
             this.groupBox4.Location = new System.Drawing.Point(32, 326);
             this.groupBox4.Name = "groupBox4";
@@ -509,15 +509,15 @@ namespace CYVINOR
             this.groupBox4.TabStop = false;
             this.groupBox4.Text = "模拟量输出参数";
             // 
-            // rbVoletage
+            // rbVoltage
             // 
-            this.rbVoletage.AutoSize = true;
-            this.rbVoletage.Location = new System.Drawing.Point(19, 43);
-            this.rbVoletage.Name = "rbVoletage";
-            this.rbVoletage.Size = new System.Drawing.Size(95, 16);
-            this.rbVoletage.TabIndex = 1;
-            this.rbVoletage.Text = "0-5V电压输出";
-            this.rbVoletage.UseVisualStyleBackColor = true;
+            this.rbVoltage.AutoSize = true;
+            this.rbVoltage.Location = new System.Drawing.Point(19, 43);
+            this.rbVoltage.Name = "rbVoltage";
+            this.rbVoltage.Size = new System.Drawing.Size(95, 16);
+            this.rbVoltage.TabIndex = 1;
+            this.rbVoltage.Text = "0-5V电压输出";
+            this.rbVoltage.UseVisualStyleBackColor = true;
             // 
             // rbCurrent
             // 
@@ -623,7 +623,7 @@ namespace CYVINOR
         private System.Windows.Forms.TextBox tbSetDO1;
         private System.Windows.Forms.Button btnSet;
         private System.Windows.Forms.GroupBox groupBox4;
-        private System.Windows.Forms.RadioButton rbVoletage;
+        private System.Windows.Forms.RadioButton rbVoltage;
         private System.Windows.Forms.RadioButton rbCurrent;
     }
 }

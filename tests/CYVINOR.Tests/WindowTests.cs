@@ -62,7 +62,7 @@ namespace CYVINOR.Tests
                 Bus.Tick(window);
                 Assert.Equal(new[] { "10.00mA" }.Concat(Enumerable.Repeat("0.00mA", 7)), Bus.Texts(window, "tbAO", 8));
 
-                Bus.Find<RadioButton>(window, "rbVoletage").Checked = true;
+                Bus.Find<RadioButton>(window, "rbVoltage").Checked = true;
                 Bus.Find<TextBox>(window, "tbSetDO1").Text = "5";
                 Bus.Find<Button>(window, "btnSet").PerformClick();
                 Assert.True(bus.Master.ReadDeviceAO(3, ref written));
