@@ -123,18 +123,18 @@ namespace CYVINOR
             ushort[] destination = new ushort[12];
             if (this.master.ReadDeviceAI(byte.Parse(this.TbAddr.Text), ref destination))
             {
-                this.tbTB1.Text = (((double) (short) destination[0]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB2.Text = (((double) (short) destination[1]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB3.Text = (((double) (short) destination[2]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB4.Text = (((double) (short) destination[3]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB5.Text = (((double) (short) destination[4]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB6.Text = (((double) (short) destination[5]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB7.Text = (((double) (short) destination[6]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB8.Text = (((double) (short) destination[7]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB9.Text = (((double) (short) destination[8]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB10.Text = (((double) (short) destination[9]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB11.Text = (((double) (short) destination[10]) / 10.0).ToString("0.0") + "℃";
-                this.tbTB12.Text = (((double) (short) destination[11]) / 10.0).ToString("0.0") + "℃";
+                this.tbTB1.Text = ((short)destination[0] / 10.0).ToString("0.0") + "℃";
+                this.tbTB2.Text = ((short)destination[1] / 10.0).ToString("0.0") + "℃";
+                this.tbTB3.Text = ((short)destination[2] / 10.0).ToString("0.0") + "℃";
+                this.tbTB4.Text = ((short)destination[3] / 10.0).ToString("0.0") + "℃";
+                this.tbTB5.Text = ((short)destination[4] / 10.0).ToString("0.0") + "℃";
+                this.tbTB6.Text = ((short)destination[5] / 10.0).ToString("0.0") + "℃";
+                this.tbTB7.Text = ((short)destination[6] / 10.0).ToString("0.0") + "℃";
+                this.tbTB8.Text = ((short)destination[7] / 10.0).ToString("0.0") + "℃";
+                this.tbTB9.Text = ((short)destination[8] / 10.0).ToString("0.0") + "℃";
+                this.tbTB10.Text = ((short)destination[9] / 10.0).ToString("0.0") + "℃";
+                this.tbTB11.Text = ((short)destination[10] / 10.0).ToString("0.0") + "℃";
+                this.tbTB12.Text = ((short)destination[11] / 10.0).ToString("0.0") + "℃";
             }
             else
             {
